@@ -2078,8 +2078,8 @@ namespace rntrecsai_
 			try
 			{
 				ISessionManager SMObject;
-                // HttpContext.Current is null outside a request thread. The indexer then throws,
-                // and the catch below absorbs it, so nothing is posted in that case.
+                // HttpContext.Current is null outside a request thread. Reading its Session then
+                // throws, and the catch below absorbs it, so nothing is posted in that case.
                 SMObject = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage IMsg;
                 IMsg = SMObject.GetMessageObject();
