@@ -46,7 +46,7 @@ namespace rntrecsai_example
 			IScreenObjectLauncher IHandler = null;
 			IDataBroker IDBroker = null;
 
-			// 1 and 2: screen construction and control set-up
+			// Screen construction and control set-up
 			Print("Constructor_Start", callout.Constructor_Start(ref htContextItems), "htContextItems", htContextItems);
 			callout.AddViewInfo_Start(ref htContextItems);
 			Print("AddViewInfo_Start", NoResult, "htContextItems", htContextItems);
@@ -68,7 +68,7 @@ namespace rntrecsai_example
 			callout.ResetControls_End(ref htContextItems);
 			Print("ResetControls_End", NoResult, "htContextItems", htContextItems);
 
-			// 3: control and variable lookup
+			// Control and variable lookup
 			String sVariable = "gvUser";
 			Print("GetControl_Start", callout.GetControl_Start(ref htContextItems, ref sControlID), "htContextItems, sControlID", htContextItems, sControlID);
 			Print("GetControl", ilbo.GetControl(sControlID), "");
@@ -76,7 +76,7 @@ namespace rntrecsai_example
 			Print("GetVariable", ilbo.GetVariable(sVariable), "");
 			Print("GetVariable(ref)", callout.GetVariable(ref sVariable, ref htContextItems), "sVariable, htContextItems", sVariable, htContextItems);
 
-			// 4: data items
+			// Data items
 			Int64 nInstance = 1;
 			Print("GetDataItem_Start", callout.GetDataItem_Start(ref sLinkID, ref sDataItemName, ref nInstance, ref htContextItems), "sLinkID, sDataItemName, nInstance, htContextItems", sLinkID, sDataItemName, nInstance, htContextItems);
 			Print("GetDataItem", ilbo.GetDataItem(sLinkID, sDataItemName, nInstance), "");
@@ -91,7 +91,7 @@ namespace rntrecsai_example
 			Print("GetDataItemInstances", ilbo.GetDataItemInstances(sLinkID, sDataItemName), "");
 			Print("GetDataItemInstances_End", callout.GetDataItemInstances_End(ref sLinkID, ref sDataItemName, ref htContextItems), "sLinkID, sDataItemName, htContextItems", sLinkID, sDataItemName, htContextItems);
 
-			// 5: context values
+			// Context values
 			String sContextName = "ouinstance";
 			Object sContextValue = "1";
 			Print("GetContextValue_Start", callout.GetContextValue_Start(ref sContextName, ref htContextItems), "sContextName, htContextItems", sContextName, htContextItems);
@@ -104,7 +104,7 @@ namespace rntrecsai_example
 			callout.SetContextValue_End(ref sContextName, ref sContextValue, ref htContextItems);
 			Print("SetContextValue_End", NoResult, "sContextName, sContextValue, htContextItems", sContextName, sContextValue, htContextItems);
 
-			// 6: screen and task data, display URL
+			// Screen and task data, display URL
 			XmlDocument doc = new XmlDocument();
 			doc.LoadXml("<screen name=\"rntrecsai\"><tab name=\"main\"/></screen>");
 			XmlNode nodeScreenInfo = doc.DocumentElement;
@@ -133,7 +133,7 @@ namespace rntrecsai_example
 			Print("GetDisplayURL", ilbo.GetDisplayURL(sTabName), "");
 			Print("GetDisplayURL_End", callout.GetDisplayURL_End(ref sTabName), "sTabName", sTabName);
 
-			// 7: pre-processing
+			// Pre-processing
 			Print("PreProcess1_Start", callout.PreProcess1_Start(ref htContextItems), "htContextItems", htContextItems);
 			Print("PreProcess1", ilbo.PreProcess1(), "");
 			Print("PreProcess1_End", callout.PreProcess1_End(ref htContextItems), "htContextItems", htContextItems);
@@ -146,7 +146,7 @@ namespace rntrecsai_example
 			Print("PreProcess3_After_ExecuteService", callout.PreProcess3_After_ExecuteService(ref htContextItems), "htContextItems", htContextItems);
 			Print("PreProcess3_End", callout.PreProcess3_End(ref htContextItems), "htContextItems", htContextItems);
 
-			// 8: synchronous task and service
+			// Synchronous task and service
 			String sTargetURL, sServiceName = sControlID + "_" + sEventName;
 			Boolean bServiceResult = true;
 			Print("PerformTask_Start", callout.PerformTask_Start(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems), "sTargetURL, htContextItems", sTargetURL, htContextItems);
@@ -162,7 +162,7 @@ namespace rntrecsai_example
 			Print("PerformTask_End", callout.PerformTask_End(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult),
 				"sTargetURL, htContextItems, ISMContext, ISManager, IMsg, IHandler, IDBroker, bServiceResult", sTargetURL, htContextItems, ISMContext, ISManager, IMsg, IHandler, IDBroker, bServiceResult);
 
-			// 9: asynchronous task and service
+			// Asynchronous task and service
 			AsyncCallback cb = ar => { };
 			VWRequestState reqState = new VWRequestState();
 			IAsyncResult iar = Task.FromResult(true);
@@ -184,7 +184,7 @@ namespace rntrecsai_example
 			Print("EndPerformTask_End", callout.EndPerformTask_End(iar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult),
 				"htContextItems, ISMContext, ISManager, IMsg, IHandler, IDBroker, bServiceResult", htContextItems, ISMContext, ISManager, IMsg, IHandler, IDBroker, bServiceResult);
 
-			// 10: message posting, under the label and number of the PerformTask stages
+			// Message posting, under the label and number of the PerformTask stages
 			oScreen.FillMessageObject("rntrecsaient : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", args[5]);
 			Print("FillMessageObject", NoResult, "");
 			foreach (String[] entry in ((Message)ISManager.GetMessageObject()).Messages)

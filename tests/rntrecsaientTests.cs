@@ -15,7 +15,7 @@ using Xunit;
 namespace rntrecsai_.Tests
 {
 	/// <summary>
-	/// One test a job of ../shared/JOBS.md, calling both overloads of each stage as the runtime may.
+	/// One test a job of the callout, calling both overloads of each stage as the runtime may.
 	/// </summary>
 	public class rntrecsaientTests : IDisposable
 	{
